@@ -79,14 +79,23 @@ namespace MediaFeedScreenSaver.Tests
             Color loadedColor = Color.Empty;
             Assert.True(Run(new string[0], form =>
             {
+                // farebný dialóg otvorený tlačidlom používateľ zruší
+                if (Application.OpenForms.Count > 1)
+                    Application.OpenForms[1].Close();
+                if (title != null)
+                    return false;
                 title = form.Text;
                 loadedMsec = Find<NumericUpDown>(form, "msecNumericUpDown").Value;
                 loadedColor = Find<Label>(form, "bkgdColorLabel").BackColor;
                 Find<NumericUpDown>(form, "msecNumericUpDown").Value = 700;
                 Find<ComboBox>(form, "rssFeedTextBox").Text = "domy";
                 Find<Label>(form, "textColorLabel").BackColor = Color.Red;
-                Find<Button>(form, "okButton").PerformClick();
-                return true;
+                form.BeginInvoke((MethodInvoker)delegate
+                {
+                    Find<Button>(form, "textColorButton").PerformClick();
+                    Find<Button>(form, "okButton").PerformClick();
+                });
+                return false;
             }));
             Assert.Equal("Nastavenia pre šetrič Reality Miklovič - v1.0", title);
             Assert.Equal(5000, loadedMsec);

@@ -136,20 +136,20 @@ namespace MediaFeedScreenSaver
 
         private void bkgdColorButton_Click_1(object sender, EventArgs e)
         {
-            colorDialog1.ShowDialog();
-            bkgdColorLabel.BackColor = colorDialog1.Color;
+            if (colorDialog1.ShowDialog() == DialogResult.OK)
+                bkgdColorLabel.BackColor = colorDialog1.Color;
         }
 
         private void textColorButton_Click_1(object sender, EventArgs e)
         {
-            colorDialog1.ShowDialog();
-            textColorLabel.BackColor = colorDialog1.Color;
+            if (colorDialog1.ShowDialog() == DialogResult.OK)
+                textColorLabel.BackColor = colorDialog1.Color;
         }
 
         private void bkgdColorButton2_Click(object sender, EventArgs e)
         {
-            colorDialog1.ShowDialog();
-            bkgdColorLabel2.BackColor = colorDialog1.Color;
+            if (colorDialog1.ShowDialog() == DialogResult.OK)
+                bkgdColorLabel2.BackColor = colorDialog1.Color;
         }
 
     }
