@@ -114,7 +114,7 @@ namespace MediaFeedScreenSaver
         {
             try
             {
-                Process.Start("http://blog.feedsaver.example/Media-feed-screen-saver/");
+                Process.Start(Program.ProgramURL);
             }
             catch
             {
